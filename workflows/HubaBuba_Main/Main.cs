@@ -1,0 +1,6 @@
+namespace HubaBuba
+{
+    public class Main : System.Activities.Activity
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace HubaBuba
+{
+    public class PiguLt : System.Activities.Activity
+    {
+    }
+}

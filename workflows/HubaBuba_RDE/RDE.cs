@@ -1,0 +1,6 @@
+namespace HubaBuba
+{
+    public class RDE : System.Activities.Activity
+    {
+    }
+}

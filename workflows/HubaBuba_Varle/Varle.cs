@@ -1,0 +1,6 @@
+namespace HubaBuba
+{
+    public class Varle : System.Activities.Activity
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace HubaBuba
+{
+    public class _1A : System.Activities.Activity
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace HubaBuba
+{
+    public class skytech : System.Activities.Activity
+    {
+    }
+}

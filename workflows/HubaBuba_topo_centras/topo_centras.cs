@@ -1,0 +1,6 @@
+namespace HubaBuba
+{
+    public class topo_centras : System.Activities.Activity
+    {
+    }
+}
